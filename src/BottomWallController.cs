@@ -16,7 +16,7 @@ public class BottomWallController : MonoBehaviour
 
     public virtual void OnCollisionEnter(Collision collision)
     {
-        UnityEngine.Object.Destroy((UnityEngine.Object)collision.gameObject);
+        Destroy(collision.gameObject);
     }
 
     public virtual void Main() { }
